@@ -91,7 +91,6 @@ namespace PipeOptions
             attribs.CopyTo(AttribNamen);
 
             com_Benennung.Items.AddRange(AttribNamen);
-            com_Benennung.Items.AddRange(AttribNamen);
             com_Länge.Items.AddRange(AttribNamen);
             com_LtgNr.Items.AddRange(AttribNamen);
             com_DN1.Items.AddRange(AttribNamen);
@@ -130,7 +129,7 @@ namespace PipeOptions
 
             // Edits on the material tab change this table, and cmd_save_Click writes it back.
             _MKLdaten = _pxReg.MKLausReg;
-            ListView.ListViewItemCollection LVWC = new ListView.ListViewItemCollection(this.lvw_MKL);
+            ListView.ListViewItemCollection LVWC = this.lvw_MKL.Items;
 
 
             List<string> subItems = new List<string>() {"BEZEICHNUNG", "DRUCKSTUFE", "MATERIAL"};
@@ -535,8 +534,8 @@ namespace PipeOptions
                 {
                     System.IO.File.Copy(pxPlottDir + "PNG_16.pc3", acPCPath + "PNG_16.pc3", true);
                     System.IO.File.Copy(pxPlottDir + "PNG_32.pc3", acPCPath + "PNG_32.pc3", true);
-                    System.IO.File.Copy(pxPlottDir + "PMP_16.pmp", acPCPath + "PMP_16.pmp", true);
-                    System.IO.File.Copy(pxPlottDir + "PMP_32.pmp", acPCPath + "PMP_32.pmp", true);
+                    System.IO.File.Copy(pxPlottDir + "PMP_16.pmp", acPDPath + "PMP_16.pmp", true);
+                    System.IO.File.Copy(pxPlottDir + "PMP_32.pmp", acPDPath + "PMP_32.pmp", true);
                 }
                 #endregion
             }
@@ -597,7 +596,6 @@ namespace PipeOptions
                 com_Gewicht.Items.Clear();
                 com_Frei.Items.Clear();
 
-                com_Benennung.Items.AddRange(AttribNamen);
                 com_Benennung.Items.AddRange(AttribNamen);
                 com_Länge.Items.AddRange(AttribNamen);
                 com_LtgNr.Items.AddRange(AttribNamen);
@@ -741,9 +739,9 @@ namespace PipeOptions
                     MKLitem.Add("BEZEICHNUNG", txt_MKLBez.Text);
                     MKLitem.Add("DRUCKSTUFE", txt_MKLPN.Text);
                     MKLitem.Add("MATERIAL", txt_MKLmat.Text);
-                    // The table entry is replaced under the item's key as it stood before this
-                    // click. The text from txt_MKL is applied to the list item only afterwards.
-                    _MKLdaten[LVWI.Text] = MKLitem;
+                    // The table entry moves from the item's old key to the name in txt_MKL, with the item.
+                    _MKLdaten.Remove(LVWI.Text);
+                    _MKLdaten[txt_MKL.Text] = MKLitem;
                     LVWI.Text = txt_MKL.Text;
                 }
             }
