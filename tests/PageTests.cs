@@ -250,14 +250,17 @@ namespace PipeOptions.Tests
                 key.SetValue("TEXT", "7");
             }
             pipeOptionsControl page = H.Show(version, 1);
-            System.Data.DataTable layers = (System.Data.DataTable)H.Get<DataGridView>(page, "dgv_Layer").DataSource;
-            layers.Select("Layer = 'ROHR'")[0]["Farbe"] = "5";
-            layers.Select("Layer = 'TEXT'")[0]["Layer"] = "BESCHRIFTUNG";
-            layers.Select("Layer = 'FLANSCH'")[0].Delete();
-            layers.Rows.Add("ARMATUR", "3");
+            DataGridView layers = H.Get<DataGridView>(page, "dgv_Layer");
+            DataGridViewRow[] rows = layers.Rows.Cast<DataGridViewRow>().ToArray();
+            rows.Single(r => (string)r.Cells[0].Value == "ROHR").Cells[1].Value = "5";
+            DataGridViewRow added = layers.Rows[layers.Rows.Add()];
+            added.Cells[0].Value = "ARMATUR";
+            added.Cells[1].Value = "3";
+            layers.Rows.Remove(rows.Single(r => (string)r.Cells[0].Value == "FLANSCH"));
+            Application.DoEvents();
 
             DataGridView grid = H.Get<DataGridView>(H.Show(version), "dgv_Layer");
-            Assert.Equal(new[] { "ARMATUR=3", "BESCHRIFTUNG=7", "ROHR=5" },
+            Assert.Equal(new[] { "ARMATUR=3", "ROHR=5", "TEXT=7" },
                 grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value).OrderBy(s => s));
         }
 

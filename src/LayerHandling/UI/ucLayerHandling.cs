@@ -1,5 +1,5 @@
 using System;
-using System.Data;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -13,7 +13,8 @@ namespace LayerHandling.UI
     public partial class ucLayerHandling : UserControl
     {
         private readonly string _regKey;
-        private readonly DataTable _layer = new DataTable("LAYER");
+        // Die Layer, die das Raster zuletzt geschrieben oder gelesen hat.
+        private readonly List<string> _gespeichert = new List<string>();
 
         /// <param name="layerNames">die gezeigten Layer; null zeigt alle gespeicherten</param>
         /// <param name="readOnly">false: das Raster nimmt Änderungen an</param>
@@ -22,55 +23,35 @@ namespace LayerHandling.UI
         {
             InitializeComponent();
             _regKey = "Software\\CymeFen\\" + pipeVersion + "\\LAYER";
-            _layer.Columns.Add("Layer");
-            _layer.Columns.Add("Farbe");
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(_regKey))
             {
                 foreach (string name in layerNames ?? (key == null ? new string[0] : key.GetValueNames()))
                 {
-                    _layer.Rows.Add(name, key == null ? null : key.GetValue(name));
+                    dgv_Layer.Rows.Add(name, key == null ? null : key.GetValue(name));
+                    _gespeichert.Add(name);
                 }
             }
-            _layer.AcceptChanges();
-            _layer.RowChanging += Layer_RowChanging;
-            _layer.RowChanged += Layer_RowChanged;
-            _layer.RowDeleting += Layer_RowDeleting;
-            dgv_Layer.DataSource = _layer;
             dgv_Layer.ReadOnly = readOnly;
             dgv_Layer.AllowUserToAddRows = !readOnly;
             dgv_Layer.AllowUserToDeleteRows = !readOnly;
+            dgv_Layer.CellValueChanged += dgv_Layer_Changed;
+            // Mono nimmt beim Aufbau des Rasters Zeilen vorübergehend heraus: gelesen wird erst danach.
+            dgv_Layer.RowsRemoved += (s, e) => BeginInvoke(new EventHandler(dgv_Layer_Changed), s, e);
         }
 
-        private void Layer_RowChanging(object sender, DataRowChangeEventArgs e)
+        /// <summary>Schreibt das Raster: entfernte oder umbenannte Layer werden gelöscht, die übrigen gesetzt.</summary>
+        private void dgv_Layer_Changed(object sender, EventArgs e)
         {
-            // Der bisherige Name wird entfernt, damit ein umbenannter Layer nur unter dem neuen steht.
-            if (e.Action == DataRowAction.Change && e.Row.HasVersion(DataRowVersion.Current))
-            {
-                WriteLayer(e.Row["Layer", DataRowVersion.Current], null);
-            }
-        }
-
-        private void Layer_RowChanged(object sender, DataRowChangeEventArgs e)
-        {
-            if (e.Action == DataRowAction.Add || e.Action == DataRowAction.Change)
-            {
-                WriteLayer(e.Row["Layer"], e.Row["Farbe"]);
-            }
-        }
-
-        private void Layer_RowDeleting(object sender, DataRowChangeEventArgs e)
-        {
-            WriteLayer(e.Row["Layer"], null);
-        }
-
-        /// <summary>Schreibt die Farbe des Layers; null löscht ihn. Eine Zeile ohne Layer bleibt ungespeichert.</summary>
-        private void WriteLayer(object layer, object farbe)
-        {
-            if (layer is DBNull) return;
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(_regKey))
             {
-                if (farbe == null) { key.DeleteValue((string)layer, false); }
-                else { key.SetValue((string)layer, Convert.ToString(farbe)); }
+                foreach (string name in _gespeichert) key.DeleteValue(name, false);
+                _gespeichert.Clear();
+                foreach (DataGridViewRow row in dgv_Layer.Rows)
+                {
+                    if (row.IsNewRow || row.Cells[0].Value == null) continue;
+                    key.SetValue(row.Cells[0].Value.ToString(), Convert.ToString(row.Cells[1].Value));
+                    _gespeichert.Add(row.Cells[0].Value.ToString());
+                }
             }
         }
     }
