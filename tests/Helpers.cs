@@ -28,6 +28,20 @@ namespace PipeOptions.Tests
             return dir;
         }
 
+        /// <summary>An executable shell script that appends a line to the given file.</summary>
+        public static void Script(string path, string line, string log)
+        {
+            File.WriteAllText(path, "#!/bin/sh\necho \"" + line + "\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x '" + path + "'").WaitForExit();
+        }
+
+        /// <summary>The lines of the file once it holds as many, or what it holds after five seconds.</summary>
+        public static string[] Lines(string path, int count)
+        {
+            for (int i = 0; i < 50 && (!File.Exists(path) || File.ReadAllLines(path).Length < count); i++) System.Threading.Thread.Sleep(100);
+            return File.Exists(path) ? File.ReadAllLines(path) : new string[0];
+        }
+
         /// <summary>The page in a shown form, as the host shows it, on the given tab.</summary>
         public static pipeOptionsControl Show(string version, int tab = 0)
         {

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -267,16 +268,34 @@ namespace PipeOptions.Tests
         [Fact]
         public void LicenceOverviewStartsTheLicensingProgramInSharedPath()
         {
-            string dir = H.TempDir(), marker = Path.Combine(dir, "gestartet");
-            string program = Path.Combine(dir, "pelriNex_Lizenzierung.exe");
-            File.WriteAllText(program, "#!/bin/sh\ntouch '" + marker + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + program).WaitForExit();
+            string dir = H.TempDir(), log = Path.Combine(dir, "log");
+            H.Script(Path.Combine(dir, "pelriNex_Lizenzierung.exe"), "gestartet", log);
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey("Software\\CymeFen")) key.SetValue("SharedPath", dir);
 
             H.Handler(H.Show(H.NewVersion()), "cmd_Lic_Click");
 
-            for (int i = 0; i < 50 && !File.Exists(marker); i++) System.Threading.Thread.Sleep(100);
-            Assert.True(File.Exists(marker));
+            Assert.Equal(new[] { "gestartet" }, H.Lines(log, 1));
+        }
+
+        [Fact]
+        public void LogoAndLinkOpenTheVendorsWebAddress()
+        {
+            // Mono first runs a web address as a path below the working folder: a script standing at
+            // that path records each address the page opens.
+            string dir = H.TempDir(), log = Path.Combine(dir, "log");
+            Directory.CreateDirectory(Path.Combine(dir, "http:"));
+            H.Script(Path.Combine(dir, "http:", "www.vendor.example"), "$0", log);
+            pipeOptionsControl page = H.Show(H.NewVersion());
+            string folder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = dir;
+            try
+            {
+                H.Handler(page, "pictureBox1_Click");
+                H.Handler(page, "llb_cod_Click");
+            }
+            finally { Environment.CurrentDirectory = folder; }
+
+            Assert.Equal(new[] { "http://www.vendor.example", "http://www.vendor.example" }, H.Lines(log, 2).Select(l => l.Substring(dir.Length + 1)));
         }
     }
 }

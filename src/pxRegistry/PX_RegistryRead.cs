@@ -13,8 +13,6 @@ namespace pxRegistry
     /// </summary>
     public class PX_RegistryRead
     {
-        // Der Klassenname steht auch im Wert NAME, da Monos Registry Schlüsselnamen klein schreibt.
-        private static readonly string[] MKLFelder = { "BEZEICHNUNG", "DRUCKSTUFE", "MATERIAL" };
         private readonly string _regKey;
 
         public string MKL_FILE { get; set; }
@@ -70,9 +68,9 @@ namespace pxRegistry
                         Hashtable details = new Hashtable();
                         using (RegistryKey k = mkl.OpenSubKey(klasse))
                         {
-                            foreach (string feld in MKLFelder)
+                            foreach (string feld in k.GetValueNames())
                             {
-                                if (k.GetValue(feld) != null) details[feld] = Convert.ToString(k.GetValue(feld));
+                                if (feld != "NAME") details[feld] = Convert.ToString(k.GetValue(feld));
                             }
                             MKLausReg[Convert.ToString(k.GetValue("NAME", klasse))] = details;
                         }
@@ -96,6 +94,7 @@ namespace pxRegistry
                     {
                         using (RegistryKey k = mkl.CreateSubKey((string)klasse.Key))
                         {
+                            // Der Klassenname steht auch im Wert NAME, da Monos Registry Schlüsselnamen klein schreibt.
                             k.SetValue("NAME", klasse.Key);
                             foreach (DictionaryEntry feld in (Hashtable)klasse.Value) k.SetValue((string)feld.Key, feld.Value);
                         }
