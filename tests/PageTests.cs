@@ -239,8 +239,8 @@ namespace PipeOptions.Tests
             Assert.Equal(new[] { "A9|Rohr A9|PN25|P265GH", "C3|Rohr C|PN40|1.4404" }, Rows(H.Get<ListView>(H.Show(version), "lvw_MKL")));
         }
 
-        [Fact]
-        public void LayerEditsOnTheTabAreThereInANewPage()
+        /// <summary>A version with three stored layers and their colours.</summary>
+        static string WithLayers()
         {
             string version = H.NewVersion();
             using (RegistryKey key = H.Key(version).CreateSubKey("LAYER"))
@@ -249,6 +249,13 @@ namespace PipeOptions.Tests
                 key.SetValue("FLANSCH", "2");
                 key.SetValue("TEXT", "7");
             }
+            return version;
+        }
+
+        [Fact]
+        public void LayerEditsOnTheTabAreThereInANewPage()
+        {
+            string version = WithLayers();
             pipeOptionsControl page = H.Show(version, 1);
             DataGridView layers = H.Get<DataGridView>(page, "dgv_Layer");
             DataGridViewRow[] rows = layers.Rows.Cast<DataGridViewRow>().ToArray();
@@ -262,6 +269,19 @@ namespace PipeOptions.Tests
             DataGridView grid = H.Get<DataGridView>(H.Show(version), "dgv_Layer");
             Assert.Equal(new[] { "ARMATUR=3", "ROHR=5", "TEXT=7" },
                 grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value + "=" + r.Cells[1].Value).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void ClosingThePageLeavesTheStoredLayers()
+        {
+            string version = WithLayers();
+            Form form = H.Show(version, 1).FindForm();
+            form.Close();
+            form.Dispose();
+            Application.DoEvents();
+
+            using (RegistryKey key = H.Key(version).OpenSubKey("LAYER"))
+                Assert.Equal(new[] { "FLANSCH=2", "ROHR=1", "TEXT=7" }, key.GetValueNames().Select(n => n + "=" + key.GetValue(n)).OrderBy(s => s));
         }
 
         [Fact]

@@ -36,12 +36,14 @@ namespace LayerHandling.UI
             dgv_Layer.AllowUserToDeleteRows = !readOnly;
             dgv_Layer.CellValueChanged += dgv_Layer_Changed;
             // Mono nimmt beim Aufbau des Rasters Zeilen vorübergehend heraus: gelesen wird erst danach.
-            dgv_Layer.RowsRemoved += (s, e) => BeginInvoke(new EventHandler(dgv_Layer_Changed), s, e);
+            // Beim Verwerfen leert Mono das Raster: das ist keine Löschung und wird nicht geschrieben.
+            dgv_Layer.RowsRemoved += (s, e) => { if (!Disposing) BeginInvoke(new EventHandler(dgv_Layer_Changed), s, e); };
         }
 
         /// <summary>Schreibt das Raster: entfernte oder umbenannte Layer werden gelöscht, die übrigen gesetzt.</summary>
         private void dgv_Layer_Changed(object sender, EventArgs e)
         {
+            if (IsDisposed) return; // vorgemerkt, aber erst nach dem Verwerfen ausgeführt
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(_regKey))
             {
                 foreach (string name in _gespeichert) key.DeleteValue(name, false);
