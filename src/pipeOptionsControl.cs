@@ -167,9 +167,11 @@ namespace PipeOptions
             // label unchanged, and loading continues.
             try {
                 RegistryKey AutoCADkey = Registry.LocalMachine;
-                RegistryKey AutocadD = AutoCADkey.CreateSubKey("Software\\CymeFen\\" + _pipeVersion);
-                string sLicence = (string)AutocadD.GetValue("Licencetype");
-                lbl_LicType.Text = sLicence;
+                using (RegistryKey AutocadD = AutoCADkey.OpenSubKey("Software\\CymeFen\\" + _pipeVersion))
+                {
+                    string sLicence = (string)AutocadD.GetValue("Licencetype");
+                    lbl_LicType.Text = sLicence;
+                }
 
             } catch { }
             this.Text = String.Format("Info über {0}", AssemblyTitle);
@@ -441,8 +443,8 @@ namespace PipeOptions
                 string pipePath = "";
                 try { 
                     RegistryKey Pxrootkey = Registry.LocalMachine;
-                    RegistryKey PxKey = Pxrootkey.CreateSubKey("Software\\CymeFen\\" + _pipeVersion);
-                    pipePath = (string)PxKey.GetValue("InstallPath");
+                    using (RegistryKey PxKey = Pxrootkey.OpenSubKey("Software\\CymeFen\\" + _pipeVersion))
+                        pipePath = (string)PxKey.GetValue("InstallPath");
                     // The install path gets a trailing backslash so that "Tool" can be appended.
                     // If the value is missing, the call on null throws and is caught, pipePath
                     // stays empty, and the support path step is skipped.
@@ -552,10 +554,10 @@ namespace PipeOptions
         private void cmd_Lic_Click(object sender, EventArgs e)
         {
             Microsoft.Win32.RegistryKey basekey = Registry.LocalMachine;
-            // Reads the shared key, not the per-version subkey used elsewhere. CreateSubKey on
-            // HKLM needs write access.
-            Microsoft.Win32.RegistryKey tkey = basekey.CreateSubKey("Software\\CymeFen");
-            string ash = (string)tkey.GetValue("SharedPath");
+            // Reads the shared key, not the per-version subkey used elsewhere, opened read-only.
+            string ash;
+            using (Microsoft.Win32.RegistryKey tkey = basekey.OpenSubKey("Software\\CymeFen"))
+                ash = (string)tkey.GetValue("SharedPath");
             if (!ash.EndsWith(@"\")) { ash += @"\"; }
             ash += "pelriNex_Lizenzierung.exe";
             System.Diagnostics.Process.Start(ash);
@@ -993,14 +995,14 @@ namespace PipeOptions
                         ExcelKonstanten.ReadWrite,
                         ExcelKonstanten.Format.Nothing,
                         "", "",
-                        ExcelKonstanten.Editable,
+                        ExcelKonstanten.IgnoreReadOnlyRecommended,
                         ex.XlPlatform.xlWindows,
                         "",
+                        ExcelKonstanten.Editable,
                         ExcelKonstanten.Notify,
-                        ExcelKonstanten.NotLocal,
                         ExcelKonstanten.Converter.Default,
                         ExcelKonstanten.DontAddToMru,
-                        ExcelKonstanten.IgnoreReadOnlyRecommended,
+                        ExcelKonstanten.NotLocal,
                         ExcelKonstanten.CorruptLoad.NormalLoad
                         );
                 }
