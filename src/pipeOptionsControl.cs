@@ -166,10 +166,10 @@ namespace PipeOptions
             // The licence type is display only. An access failure or missing value leaves the
             // label unchanged, and loading continues.
             try {
-                RegistryKey AutoCADkey = Registry.LocalMachine;
-                using (RegistryKey AutocadD = AutoCADkey.OpenSubKey("Software\\CymeFen\\" + _pipeVersion))
+                RegistryKey Pxrootkey = Registry.LocalMachine;
+                using (RegistryKey PxKey = Pxrootkey.OpenSubKey("Software\\CymeFen\\" + _pipeVersion))
                 {
-                    string sLicence = (string)AutocadD.GetValue("Licencetype");
+                    string sLicence = (string)PxKey.GetValue("Licencetype");
                     lbl_LicType.Text = sLicence;
                 }
 
@@ -424,16 +424,16 @@ namespace PipeOptions
 
             if (System.IO.File.Exists(varMenuDat))
             {
-                Autodesk.AutoCAD.Interop.AcadApplication xausapp =
+                Autodesk.AutoCAD.Interop.AcadApplication acadApp =
                     (Autodesk.AutoCAD.Interop.AcadApplication)Autodesk.AutoCAD.ApplicationServices.Application.AcadApplication;
 
-                if (xausapp == null)
+                if (acadApp == null)
                 {
                     System.Windows.Forms.MessageBox.Show("Fehler beim Laden des Menüs!");
                     return;
                 }
 
-                string supportArbeitsordner = xausapp.Preferences.Files.SupportPath;
+                string supportArbeitsordner = acadApp.Preferences.Files.SupportPath;
                 // The support path is a semicolon-separated list. Empty entries are kept, and they
                 // never match below.
                 string[] tempToolArbeitsOrdnerArray = supportArbeitsordner.Split(trennerTool, StringSplitOptions.None);
@@ -465,20 +465,20 @@ namespace PipeOptions
                         // A separator is added so the new entry is not glued onto the last one.
                         if (!supportArbeitsordner.EndsWith(";")) { supportArbeitsordner += ";"; }
                         supportArbeitsordner += pipePath  +"Tool";
-                        xausapp.Preferences.Files.SupportPath = supportArbeitsordner;
+                        acadApp.Preferences.Files.SupportPath = supportArbeitsordner;
                     }
                 }
 
                 //vorher vorhandene Menüs rausschmeißen
                 Autodesk.AutoCAD.Interop.AcadMenuGroup pxMenuGroup = null;
                 string vreturn = "";
-                string ePath = xausapp.Preferences.Files.EnterpriseMenuFile;
+                string ePath = acadApp.Preferences.Files.EnterpriseMenuFile;
 
                 // Finds a loaded menu group whose file name is pipexpress.cui or pipexpress.cuix.
                 // If several match, the last one is kept.
-                for (int i = 0; i < xausapp.MenuGroups.Count; i++)
+                for (int i = 0; i < acadApp.MenuGroups.Count; i++)
                 {
-                    Autodesk.AutoCAD.Interop.AcadMenuGroup md = (Autodesk.AutoCAD.Interop.AcadMenuGroup)xausapp.MenuGroups.Item(i);
+                    Autodesk.AutoCAD.Interop.AcadMenuGroup md = (Autodesk.AutoCAD.Interop.AcadMenuGroup)acadApp.MenuGroups.Item(i);
                     string[] menuDat = md.MenuFileName.Split(trenner, StringSplitOptions.None);
                     string MenuDatName = menuDat[menuDat.Length - 1];
                     string mgFullname = md.Name;
@@ -495,20 +495,20 @@ namespace PipeOptions
                         // Network mode unloads the local group and makes the selected file the
                         // enterprise menu.
                         pxMenuGroup.Unload(); 
-                        xausapp.Preferences.Files.EnterpriseMenuFile = this.txt_CUI.Text;
+                        acadApp.Preferences.Files.EnterpriseMenuFile = this.txt_CUI.Text;
                     }
                     if (this.rbt_Lokal.Checked) 
                     {
                         // Local mode clears the enterprise menu only when it points at this
                         // product's menu. Other enterprise menus are left in place.
-                        string[] mePath = xausapp.Preferences.Files.EnterpriseMenuFile.Split(trenner, StringSplitOptions.None);
+                        string[] mePath = acadApp.Preferences.Files.EnterpriseMenuFile.Split(trenner, StringSplitOptions.None);
                         string MenuDatName = mePath[mePath.Length - 1];
                         if (MenuDatName.ToLower() == "pipexpress.cui" || MenuDatName.ToLower() == "pipexpress.cuix")
-                        { xausapp.Preferences.Files.EnterpriseMenuFile = ""; }
+                        { acadApp.Preferences.Files.EnterpriseMenuFile = ""; }
                         // Loads only when the loaded group comes from a different file, compared
                         // ignoring case.
                         if (pxMenuGroup.MenuFileName.ToLower() != this.txt_CUI.FileName.ToLower())
-                        {  xausapp.MenuGroups.Load(this.txt_CUI.Text); }
+                        {  acadApp.MenuGroups.Load(this.txt_CUI.Text); }
                     }
                 
                 }
@@ -516,18 +516,18 @@ namespace PipeOptions
                 {
                     // No product menu is loaded yet, so it is set or loaded directly according to
                     // the chosen mode.
-                    if (this.rbt_Network.Checked) { xausapp.Preferences.Files.EnterpriseMenuFile = this.txt_CUI.FileName; }
-                    if (this.rbt_Lokal.Checked) { xausapp.MenuGroups.Load(this.txt_CUI.FileName); }
+                    if (this.rbt_Network.Checked) { acadApp.Preferences.Files.EnterpriseMenuFile = this.txt_CUI.FileName; }
+                    if (this.rbt_Lokal.Checked) { acadApp.MenuGroups.Load(this.txt_CUI.FileName); }
                 }
 
                 #region Plotter-Treiber kopieren
                 string pxPlottDir = _pxReg.BMPPLOTT;
                 if (!pxPlottDir.EndsWith(@"\")) {pxPlottDir = pxPlottDir + @"\";}
 
-                string acPCPath = xausapp.Preferences.Files.PrinterConfigPath;
+                string acPCPath = acadApp.Preferences.Files.PrinterConfigPath;
                 if (!acPCPath.EndsWith(@"\")) { acPCPath = acPCPath + @"\"; }
 
-                string acPDPath = xausapp.Preferences.Files.PrinterDescPath;
+                string acPDPath = acadApp.Preferences.Files.PrinterDescPath;
                 if (!acPDPath.EndsWith(@"\")) { acPDPath = acPDPath + @"\"; }
 
                 // Copying happens only when both folders exist. Existing files are overwritten,
@@ -555,12 +555,12 @@ namespace PipeOptions
         {
             Microsoft.Win32.RegistryKey basekey = Registry.LocalMachine;
             // Reads the shared key, not the per-version subkey used elsewhere, opened read-only.
-            string ash;
+            string licProgram;
             using (Microsoft.Win32.RegistryKey tkey = basekey.OpenSubKey("Software\\CymeFen"))
-                ash = (string)tkey.GetValue("SharedPath");
-            if (!ash.EndsWith(@"\")) { ash += @"\"; }
-            ash += "pelriNex_Lizenzierung.exe";
-            System.Diagnostics.Process.Start(ash);
+                licProgram = (string)tkey.GetValue("SharedPath");
+            if (!licProgram.EndsWith(@"\")) { licProgram += @"\"; }
+            licProgram += "pelriNex_Lizenzierung.exe";
+            System.Diagnostics.Process.Start(licProgram);
         }
 
         #endregion
@@ -896,7 +896,7 @@ namespace PipeOptions
             public const bool ReadOnly = true;
             public const bool ReadWrite = false;
             public const bool Notify = true;
-            public const bool DontNotifiy = false;
+            public const bool DontNotify = false;
             public const bool AddToMru = true;
             public const bool DontAddToMru = false;
             public const bool Local = true;
