@@ -129,7 +129,6 @@ namespace PipeOptions
 
             // Edits on the material tab change this table, and cmd_save_Click writes it back.
             _MKLdaten = _pxReg.MKLausReg;
-            ListView.ListViewItemCollection LVWC = this.lvw_MKL.Items;
 
 
             List<string> subItems = new List<string>() {"BEZEICHNUNG", "DRUCKSTUFE", "MATERIAL"};
@@ -155,7 +154,7 @@ namespace PipeOptions
                         KItem.Tag = LVWIsubItem;
                     }
                 }
-                LVWC.Add(LVWI);
+                this.lvw_MKL.Items.Add(LVWI);
             }
 
 
@@ -472,7 +471,6 @@ namespace PipeOptions
                 //vorher vorhandene Menüs rausschmeißen
                 Autodesk.AutoCAD.Interop.AcadMenuGroup pxMenuGroup = null;
                 string vreturn = "";
-                string ePath = acadApp.Preferences.Files.EnterpriseMenuFile;
 
                 // Finds a loaded menu group whose file name is pipexpress.cui or pipexpress.cuix.
                 // If several match, the last one is kept.
@@ -481,7 +479,6 @@ namespace PipeOptions
                     Autodesk.AutoCAD.Interop.AcadMenuGroup md = (Autodesk.AutoCAD.Interop.AcadMenuGroup)acadApp.MenuGroups.Item(i);
                     string[] menuDat = md.MenuFileName.Split(trenner, StringSplitOptions.None);
                     string MenuDatName = menuDat[menuDat.Length - 1];
-                    string mgFullname = md.Name;
                     if (MenuDatName.ToLower() == "pipexpress.cui" || MenuDatName.ToLower() == "pipexpress.cuix")
                     { vreturn = MenuDatName; pxMenuGroup = md; }
                 }
@@ -579,7 +576,6 @@ namespace PipeOptions
                 string[] AttribNamen = new string[attribs.Count];
                 attribs.CopyTo(AttribNamen);
 
-                com_Benennung.Items.Clear();
                 com_Benennung.Items.Clear();
                 com_Länge.Items.Clear();
                 com_LtgNr.Items.Clear();
@@ -816,7 +812,7 @@ namespace PipeOptions
             ex._Application excel = StartExcel();
             if (excel != null)
             {
-                ex.Workbook workbook = this.OpenXLS(excel, this.txt_MKLDatei.FileName);
+                this.OpenXLS(excel, this.txt_MKLDatei.FileName);
             }
         }
 
@@ -846,7 +842,7 @@ namespace PipeOptions
 
                 Parameters = new Object[3];
                 Parameters[0] = "ExportAsLisp";
-                Parameters[1] = this.txt_MKLDatei.FileName.ToString();
+                Parameters[1] = this.txt_MKLDatei.FileName;
                 Parameters[2] = this.txt_MKLLispdateipfad.FolderName;
 
                 RunMacro(excel, Parameters);
@@ -881,7 +877,7 @@ namespace PipeOptions
             ex._Application excel = StartExcel();
             if (excel != null)
             {
-                ex.Workbook workbook = this.OpenXLS(excel, this.txt_Stückliste.FileName);
+                this.OpenXLS(excel, this.txt_Stückliste.FileName);
             }
         }
 
